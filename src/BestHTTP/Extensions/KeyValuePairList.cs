@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace BestHTTP.Extensions
+{
+    public class KeyValuePairList
+    {
+        public List<HeaderValue> Values { get; set; }
+    }
+}
